@@ -9,6 +9,7 @@ public partial class App : Application
 		Config.zalsavexAccount = Preferences.Default.Get("wicaccount", "My Timing Company");
 		Config.idLecteur = Preferences.Default.Get("deviceID", "");
 		Config.infoDevice = Preferences.Default.Get("deviceInfo", "");
+		Config.DB = new DatabaseService();
 	}
 
 	protected override Window CreateWindow(IActivationState? activationState)

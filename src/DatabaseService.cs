@@ -11,7 +11,7 @@ namespace SolviVan
             // Local file in the personal documents folder; CreateDirectory makes sure that folder
             // exists before SQLite opens the file.
             string dbName = "WXpasssages.db3";
-            string dbPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), dbName);
+            string dbPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify), dbName);
             Directory.CreateDirectory(Path.GetDirectoryName(dbPath));
             // The true flag stores DateTime as ticks, which is why the raw queries below pass
             // DateTime.Ticks.

@@ -1,0 +1,9 @@
+namespace SolviVan;
+
+public partial class AppShell : Shell
+{
+	public AppShell()
+	{
+		InitializeComponent();
+	}
+}
